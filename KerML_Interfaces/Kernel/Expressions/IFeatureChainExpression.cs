@@ -1,0 +1,9 @@
+namespace KerML_Interfaces.Kernel.Expressions
+{
+    /// <summary>
+    /// An OperatorExpression that chains a Feature onto its argument.
+    /// </summary>
+    public interface IFeatureChainExpression : IOperatorExpression
+    {
+    }
+}

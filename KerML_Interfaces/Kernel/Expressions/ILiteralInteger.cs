@@ -1,0 +1,9 @@
+namespace KerML_Interfaces.Kernel.Expressions
+{
+    /// <summary>
+    /// A LiteralExpression whose value is an Integer.
+    /// </summary>
+    public interface ILiteralInteger : ILiteralExpression
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using KerML_Interfaces.Kernel;
+
+namespace KerML_Interfaces.Kernel.Expressions
+{
+    /// <summary>
+    /// An InvocationExpression of a library Function named by an operator.
+    /// </summary>
+    public interface IOperatorExpression : IInvocationExpression
+    {
+    }
+}

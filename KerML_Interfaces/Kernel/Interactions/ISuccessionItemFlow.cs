@@ -1,0 +1,11 @@
+using KerML_Interfaces.Kernel;
+
+namespace KerML_Interfaces.Kernel.Interactions
+{
+    /// <summary>
+    /// An ItemFlow that is also a Succession.
+    /// </summary>
+    public interface ISuccessionItemFlow : IItemFlow, ISuccession
+    {
+    }
+}

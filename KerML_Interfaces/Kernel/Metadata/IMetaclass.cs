@@ -1,0 +1,11 @@
+using KerML_Interfaces.Kernel;
+
+namespace KerML_Interfaces.Kernel.Metadata
+{
+    /// <summary>
+    /// A Structure that classifies metadata.
+    /// </summary>
+    public interface IMetaclass : IStructure
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace KerML_Interfaces.Kernel.Packages
+{
+    /// <summary>
+    /// A Package of model library Elements.
+    /// </summary>
+    public interface ILibraryPackage : IPackage
+    {
+    }
+}

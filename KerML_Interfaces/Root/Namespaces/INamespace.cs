@@ -1,0 +1,11 @@
+using KerML_Interfaces.Root;
+
+namespace KerML_Interfaces.Root.Namespaces
+{
+    /// <summary>
+    /// An Element that holds other Elements as its members through Memberships.
+    /// </summary>
+    public interface INamespace : IElement
+    {
+    }
+}
