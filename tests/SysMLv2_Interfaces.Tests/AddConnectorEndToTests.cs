@@ -1,0 +1,56 @@
+using System.Linq;
+using Example;
+using KerML_Interfaces.Root;
+using SysMLv2_Interfaces.Utils;
+using Xunit;
+
+namespace SysMLv2_Interfaces.Tests
+{
+    /// <summary>
+    /// Tests ConnectorUsageUtil.AddConnectorEndTo with the example's classes.
+    /// </summary>
+    public class AddConnectorEndToTests
+    {
+        /// <summary>
+        /// Adds an end for the element and returns the end's ReferenceSubsetting, after checking
+        /// the ownership from the connector down to it.
+        /// </summary>
+        static ReferenceSubsetting AddEnd(IElement element)
+        {
+            Connector connector = new Connector();
+            ConnectorUsageUtil<ExampleFactory>.AddConnectorEndTo(connector, element);
+            EndFeatureMembership membership = Assert.IsType<EndFeatureMembership>(Assert.Single(connector.OwnedRelationship));
+            ReferenceUsage endFeature = Assert.IsType<ReferenceUsage>(Assert.Single(membership.OwnedRelatedElement));
+            return Assert.IsType<ReferenceSubsetting>(Assert.Single(endFeature.OwnedRelationship));
+        }
+
+        static void Own(Feature owner, Feature owned)
+        {
+            FeatureMembership membership = new FeatureMembership();
+            owner.AddOwnedRelationship(membership);
+            membership.AddOwnedRelatedElement(owned);
+        }
+
+        [Fact]
+        public void ReferencesAnElementWithNoFeatureMembershipOwnerDirectly()
+        {
+            Feature vehicle = new Feature();
+            ReferenceSubsetting subsetting = AddEnd(vehicle);
+            Assert.Same(vehicle, Assert.Single(subsetting.Target));
+            Assert.Empty(subsetting.OwnedRelatedElement);
+        }
+
+        [Fact]
+        public void ChainsAFeatureOwnedThroughFeatureMembershipsFromTheOutermostOwner()
+        {
+            Feature vehicle = new Feature(), engine = new Feature(), cylinder = new Feature();
+            Own(vehicle, engine);
+            Own(engine, cylinder);
+            ReferenceSubsetting subsetting = AddEnd(cylinder);
+            Assert.Empty(subsetting.Target);
+            Feature chained = Assert.IsType<Feature>(Assert.Single(subsetting.OwnedRelatedElement));
+            Assert.Equal(new IElement[] { vehicle, engine, cylinder },
+                chained.OwnedRelationship.Select(r => Assert.Single(Assert.IsType<FeatureChaining>(r).Target)));
+        }
+    }
+}
