@@ -182,7 +182,7 @@ namespace SysMLv2_Interfaces
    	/// <summary>
    	/// all VerificationCaseUsage that are directly nested within this Usage, or within a Definition or Usage directly nested within this Usage.
    	/// </summary>
-   	[JsonProperty("nestedVerificationcase", DefaultValueHandling = DefaultValueHandling.Ignore), Derived]
+   	[JsonProperty("nestedVerificationCase", DefaultValueHandling = DefaultValueHandling.Ignore), Derived]
    	public abstract IEnumerable<IVerificationCaseUsage> NestedVerificationCase { get; }
 
    	/// <summary>
