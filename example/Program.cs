@@ -14,8 +14,9 @@ namespace Example
         {
             Feature vehicle = new Feature { Name = "vehicle" };
             Feature engine = new Feature { Name = "engine" };
-            vehicle.AddOwnedRelationship(new FeatureMembership());
-            ((FeatureMembership)vehicle.OwnedRelationship[0]).AddOwnedRelatedElement(engine);
+            FeatureMembership membership = new FeatureMembership();
+            vehicle.AddOwnedRelationship(membership);
+            membership.AddOwnedRelatedElement(engine);
             Connector connector = new Connector { Name = "connector" };
 
             ConnectorUsageUtil<ExampleFactory>.AddConnectorEndTo(connector, vehicle);
@@ -27,14 +28,14 @@ namespace Example
         static void Print(IElement element, int depth)
         {
             Element e = (Element)element;
+            Relationship r = e as Relationship;
             string line = new string(' ', 2 * depth) + e.Name;
-            if (e is Relationship r && r.Target.Count > 0)
+            if (r != null && r.Target.Count > 0)
             {
                 line += " -> " + string.Join(", ", r.Target.Select(t => ((Element)t).Name));
             }
             Console.WriteLine(line);
-            foreach (IElement child in e.OwnedRelationship.Concat(
-                (e as Relationship)?.OwnedRelatedElement ?? Enumerable.Empty<IElement>()))
+            foreach (IElement child in e.OwnedRelationship.Concat(r?.OwnedRelatedElement ?? Enumerable.Empty<IElement>()))
             {
                 Print(child, depth + 1);
             }

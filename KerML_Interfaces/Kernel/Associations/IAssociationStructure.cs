@@ -1,5 +1,3 @@
-using KerML_Interfaces.Kernel;
-
 namespace KerML_Interfaces.Kernel.Associations
 {
     /// <summary>

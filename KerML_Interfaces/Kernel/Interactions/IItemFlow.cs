@@ -1,4 +1,3 @@
-using KerML_Interfaces.Kernel;
 using KerML_Interfaces.Kernel.Behaviors;
 
 namespace KerML_Interfaces.Kernel.Interactions

@@ -1,5 +1,3 @@
-using KerML_Interfaces.Root;
-
 namespace KerML_Interfaces.Root.Namespaces
 {
     /// <summary>
