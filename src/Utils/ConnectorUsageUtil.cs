@@ -39,16 +39,16 @@ namespace SysMLv2_Interfaces.Utils
             ((IRelationship)endFeatureMembership).AddOwnedRelatedElement(endFeature);
             ((IElement)endFeature).AddOwnedRelationship(endSubsetting);
 
-            // Check if the element is owned by a FeatureMembership
+            // Check if the element is owned by a feature through a FeatureMembership
             // If so, 
-            if(element.OwningRelationship is IFeatureMembership)
+            if(element.OwningRelationship is IFeatureMembership && element.Owner is IFeature)
             {
                 // build a featureChained from the subsettingRef to the element
                 IFeature feFeature = factory.CreateInstanceOfType<IFeature>();
                 ((IRelationship)endSubsetting).AddOwnedRelatedElement(feFeature);
                 List<IFeatureChaining>featureChains = new List<IFeatureChaining>();
                 // The list is filled innermost first. Say b is owned through FeatureMemberships by
-                // a, and a by p, while p's owning relationship is of another kind. The list is
+                // a, and a by p, while p is not owned that way by a feature. The list is
                 // then [b, a, p], and its chainings are added as p, a, b.
                 CreateFeatureChainingToReferenceElement(element, ref featureChains);
                 // Add the feature chains to the reference usage
@@ -74,9 +74,9 @@ namespace SysMLv2_Interfaces.Utils
             IFeatureChaining featureChaining = factory.CreateInstanceOfType<IFeatureChaining>();
             ((IRelationship)featureChaining).AddTarget(el);
             fc.Add(featureChaining);
-            // Recursion stops at the first element not owned through a FeatureMembership. That
+            // Recursion stops at the first element not owned by a feature through a FeatureMembership. That
             // element still gets its own chaining, because it was added before this check.
-            if (el.OwningRelationship is IFeatureMembership)
+            if (el.OwningRelationship is IFeatureMembership && el.Owner is IFeature)
             {
                 CreateFeatureChainingToReferenceElement(el.Owner, ref fc);
             }

@@ -1,5 +1,6 @@
 using System.Linq;
 using Example;
+using KerML_Interfaces.Core.Classifiers;
 using KerML_Interfaces.Root;
 using SysMLv2_Interfaces.Utils;
 using Xunit;
@@ -24,7 +25,14 @@ namespace SysMLv2_Interfaces.Tests
             return Assert.IsType<ReferenceSubsetting>(Assert.Single(endFeature.OwnedRelationship));
         }
 
-        static void Own(Feature owner, Feature owned)
+        /// <summary>
+        /// A definition: a classifier, not a feature.
+        /// </summary>
+        class PartDefinition : Element, IClassifier
+        {
+        }
+
+        static void Own(Element owner, Feature owned)
         {
             FeatureMembership membership = new FeatureMembership();
             owner.AddOwnedRelationship(membership);
@@ -50,6 +58,19 @@ namespace SysMLv2_Interfaces.Tests
             Assert.Empty(subsetting.Target);
             Feature chained = Assert.IsType<Feature>(Assert.Single(subsetting.OwnedRelatedElement));
             Assert.Equal(new IElement[] { vehicle, engine, cylinder },
+                chained.OwnedRelationship.Select(r => Assert.Single(Assert.IsType<FeatureChaining>(r).Target)));
+        }
+
+        [Fact]
+        public void LeavesAnOwningDefinitionOutOfTheEnd()
+        {
+            PartDefinition vehicleDefinition = new PartDefinition();
+            Feature engine = new Feature(), cylinder = new Feature();
+            Own(vehicleDefinition, engine);
+            Own(engine, cylinder);
+            Assert.Same(engine, Assert.Single(AddEnd(engine).Target));
+            Feature chained = Assert.IsType<Feature>(Assert.Single(AddEnd(cylinder).OwnedRelatedElement));
+            Assert.Equal(new IElement[] { engine, cylinder },
                 chained.OwnedRelationship.Select(r => Assert.Single(Assert.IsType<FeatureChaining>(r).Target)));
         }
     }
