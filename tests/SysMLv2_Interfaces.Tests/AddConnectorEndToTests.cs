@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Example;
 using KerML_Interfaces.Core.Classifiers;
@@ -23,6 +24,15 @@ namespace SysMLv2_Interfaces.Tests
             EndFeatureMembership membership = Assert.IsType<EndFeatureMembership>(Assert.Single(connector.OwnedRelationship));
             ReferenceUsage endFeature = Assert.IsType<ReferenceUsage>(Assert.Single(membership.OwnedRelatedElement));
             return Assert.IsType<ReferenceSubsetting>(Assert.Single(endFeature.OwnedRelationship));
+        }
+
+        /// <summary>
+        /// Returns the targets of the chainings of the feature that the subsetting owns, in order.
+        /// </summary>
+        static IEnumerable<IElement> ChainTargets(ReferenceSubsetting subsetting)
+        {
+            Feature chained = Assert.IsType<Feature>(Assert.Single(subsetting.OwnedRelatedElement));
+            return chained.OwnedRelationship.Select(r => Assert.Single(Assert.IsType<FeatureChaining>(r).Target));
         }
 
         /// <summary>
@@ -56,9 +66,7 @@ namespace SysMLv2_Interfaces.Tests
             Own(engine, cylinder);
             ReferenceSubsetting subsetting = AddEnd(cylinder);
             Assert.Empty(subsetting.Target);
-            Feature chained = Assert.IsType<Feature>(Assert.Single(subsetting.OwnedRelatedElement));
-            Assert.Equal(new IElement[] { vehicle, engine, cylinder },
-                chained.OwnedRelationship.Select(r => Assert.Single(Assert.IsType<FeatureChaining>(r).Target)));
+            Assert.Equal(new IElement[] { vehicle, engine, cylinder }, ChainTargets(subsetting));
         }
 
         [Fact]
@@ -69,9 +77,7 @@ namespace SysMLv2_Interfaces.Tests
             Own(vehicleDefinition, engine);
             Own(engine, cylinder);
             Assert.Same(engine, Assert.Single(AddEnd(engine).Target));
-            Feature chained = Assert.IsType<Feature>(Assert.Single(AddEnd(cylinder).OwnedRelatedElement));
-            Assert.Equal(new IElement[] { engine, cylinder },
-                chained.OwnedRelationship.Select(r => Assert.Single(Assert.IsType<FeatureChaining>(r).Target)));
+            Assert.Equal(new IElement[] { engine, cylinder }, ChainTargets(AddEnd(cylinder)));
         }
     }
 }
