@@ -35,9 +35,9 @@ namespace SysMLv2_Interfaces.Utils
             IReferenceUsage endFeature = factory.CreateInstanceOfType<IReferenceUsage>();
             IReferenceSubsetting endSubsetting = factory.CreateInstanceOfType<IReferenceSubsetting>();
 
-            ((IElement)connector).AddOwnedRelationship(endFeatureMembership);
-            ((IRelationship)endFeatureMembership).AddOwnedRelatedElement(endFeature);
-            ((IElement)endFeature).AddOwnedRelationship(endSubsetting);
+            connector.AddOwnedRelationship(endFeatureMembership);
+            endFeatureMembership.AddOwnedRelatedElement(endFeature);
+            endFeature.AddOwnedRelationship(endSubsetting);
 
             // Check if the element is owned by a feature through a FeatureMembership
             // If so, 
@@ -45,7 +45,7 @@ namespace SysMLv2_Interfaces.Utils
             {
                 // build a featureChained from the subsettingRef to the element
                 IFeature feFeature = factory.CreateInstanceOfType<IFeature>();
-                ((IRelationship)endSubsetting).AddOwnedRelatedElement(feFeature);
+                endSubsetting.AddOwnedRelatedElement(feFeature);
                 List<IFeatureChaining>featureChains = new List<IFeatureChaining>();
                 // The list is filled innermost first. Say b is owned through FeatureMemberships by
                 // a, and a by p, while p is not owned that way by a feature. The list is
@@ -55,12 +55,12 @@ namespace SysMLv2_Interfaces.Utils
                 // The order of the feature chains is important, so we add them in reverse order, starting from the outermost owner and ending with the chaining to the element itself.
                 foreach (var fc in featureChains.Reverse<IFeatureChaining>())
                 {
-                    ((IElement)feFeature).AddOwnedRelationship(fc);
+                    feFeature.AddOwnedRelationship(fc);
                 }
             }
             else
             {
-                ((IRelationship)endSubsetting).AddTarget(element);
+                endSubsetting.AddTarget(element);
             }
         }
 
@@ -72,7 +72,7 @@ namespace SysMLv2_Interfaces.Utils
         public static void CreateFeatureChainingToReferenceElement(IElement el, ref List<IFeatureChaining> fc)
         {
             IFeatureChaining featureChaining = factory.CreateInstanceOfType<IFeatureChaining>();
-            ((IRelationship)featureChaining).AddTarget(el);
+            featureChaining.AddTarget(el);
             fc.Add(featureChaining);
             // Recursion stops at the first element not owned by a feature through a FeatureMembership. That
             // element still gets its own chaining, because it was added before this check.
