@@ -43,9 +43,9 @@ namespace SysMLv2_Interfaces.Utils
             // If so, 
             if(element.OwningRelationship is IFeatureMembership && element.Owner is IFeature)
             {
-                // build a featureChained from the subsettingRef to the element
-                IFeature feFeature = factory.CreateInstanceOfType<IFeature>();
-                endSubsetting.AddOwnedRelatedElement(feFeature);
+                // build a featureChained from the endSubsetting to the element
+                IFeature featureChained = factory.CreateInstanceOfType<IFeature>();
+                endSubsetting.AddOwnedRelatedElement(featureChained);
                 List<IFeatureChaining>featureChains = new List<IFeatureChaining>();
                 // The list is filled innermost first. Say b is owned through FeatureMemberships by
                 // a, and a by p, while p is not owned that way by a feature. The list is
@@ -55,7 +55,7 @@ namespace SysMLv2_Interfaces.Utils
                 // The order of the feature chains is important, so we add them in reverse order, starting from the outermost owner and ending with the chaining to the element itself.
                 foreach (var fc in featureChains.Reverse<IFeatureChaining>())
                 {
-                    feFeature.AddOwnedRelationship(fc);
+                    featureChained.AddOwnedRelationship(fc);
                 }
             }
             else
