@@ -32,7 +32,7 @@ namespace SysMLv2_Interfaces
         /// exactly only up to 2^24 (16,777,216), so an integer limit above that is rounded when
         /// passed as upper.
         /// </summary>
-        bool MultiplicityHasBounds(IMultiplicity mult, Int32 Integer, float upper);
+        bool MultiplicityHasBounds(IMultiplicity mult, Int32 lower, float upper);
         #endregion Operations
     }
 }
